@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
@@ -121,12 +122,32 @@ public class VisualBrowserFormTests : IDisposable
     {
         SelectNode("Button", "PushButton", "Normal");
         Find<CheckBox>("m_drawEdge").Checked = true;
-        foreach (string edge in new[] { "m_edgeTop", "m_edgeBottom", "m_edgeLeft", "m_edgeRight" })
-            Find<CheckBox>(edge).Checked = false;
+        Find<CheckBox>("m_edgeLeft").Checked = false;
+        Find<CheckBox>("m_edgeBottom").Checked = false;
         Find<ComboBox>("m_edgeStyle").SelectedItem = EdgeStyle.Sunken;
         Find<ComboBox>("m_edgeEffect").SelectedItem = EdgeEffects.Flat;
 
         Assert.True(HasBackgroundDrawn(PaintTestPanel()));
+    }
+
+    [Fact]
+    public void DrawEdge_FailureIsWrittenToConsoleAndBackgroundStillDrawn()
+    {
+        SelectNode("Button", "PushButton", "Normal");
+        Find<CheckBox>("m_drawEdge").Checked = true;
+        Find<CheckBox>("m_edgeTop").Tag = null;
+        StringWriter output = new StringWriter();
+        TextWriter console = Console.Out;
+        Console.SetOut(output);
+        try
+        {
+            Assert.True(HasBackgroundDrawn(PaintTestPanel()));
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+        Assert.NotEqual("", output.ToString());
     }
 
     [Fact]
