@@ -39,7 +39,7 @@ public class VisualBrowserFormTests : IDisposable
         return bitmap;
     }
 
-    private TreeNode SelectNode(params string[] path)
+    private void SelectNode(params string[] path)
     {
         TreeView tree = Find<VisualStyleTreeV1>("m_visualElementTreeV1");
         TreeNodeCollection nodes = tree.Nodes;
@@ -50,7 +50,6 @@ public class VisualBrowserFormTests : IDisposable
             nodes = node.Nodes;
         }
         tree.SelectedNode = node;
-        return node;
     }
 
     private static bool IsBlank(Bitmap bitmap)
@@ -186,7 +185,6 @@ public class VisualBrowserFormTests : IDisposable
     {
         m_form.Show();
         Find<TabControl>("m_tabCtrl").SelectedTab = (TabPage)Find<Button>(pickerName).Parent;
-        Color opened = Color.Empty;
         Timer timer = new Timer { Interval = 100 };
         timer.Tick += (sender, e) =>
         {
