@@ -175,6 +175,7 @@ namespace WinApp1
                 m_systemColorList.SelectedColor = dlg.SelectedColor;
                 m_knownColorList.SelectedColor = dlg.SelectedColor;
             }
+            dlg.Dispose();
         }
 
         private void SystemColorListClick(object sender, EventArgs e)
