@@ -52,8 +52,7 @@ namespace WinApp1
                 {
                     // Unboxing throws when nothing is selected; the constructor selects index 0,
                     // and a drop-down list cannot be cleared by the user.
-                    EdgeStyle retVal = (EdgeStyle)m_owner.m_edgeStyle.SelectedItem;
-                    return retVal;
+                    return (EdgeStyle)m_owner.m_edgeStyle.SelectedItem;
                 }
             }
 
@@ -61,8 +60,7 @@ namespace WinApp1
             {
                 get
                 {
-                    EdgeEffects retVal = (EdgeEffects)m_owner.m_edgeEffect.SelectedItem;
-                    return retVal;
+                    return (EdgeEffects)m_owner.m_edgeEffect.SelectedItem;
                 }
             }
 
