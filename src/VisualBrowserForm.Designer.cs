@@ -25,7 +25,7 @@ namespace WinApp1
         private System.Windows.Forms.TabPage m_visualElementV1TabPage;
         private VisualStyleTreeV1 m_visualElementTreeV1;       
         private System.Windows.Forms.TabControl m_tabCtrl;
-        private System.Windows.Forms.TabPage m_knownColorsTabPAge;
+        private System.Windows.Forms.TabPage m_knownColorsTabPage;
         private CommonTools.ColorListBox m_knownColorList;
         private System.Windows.Forms.Button m_knownColorPicker;
 
@@ -69,7 +69,7 @@ namespace WinApp1
             this.m_colorPicker = new System.Windows.Forms.Button();
             this.m_systemColorList = new CommonTools.SystemColorListBox();
             this.m_tabCtrl = new System.Windows.Forms.TabControl();
-            this.m_knownColorsTabPAge = new System.Windows.Forms.TabPage();
+            this.m_knownColorsTabPage = new System.Windows.Forms.TabPage();
             this.m_knownColorPicker = new System.Windows.Forms.Button();
             this.m_knownColorList = new CommonTools.ColorListBox();
             this.groupBox1.SuspendLayout();
@@ -77,7 +77,7 @@ namespace WinApp1
             this.m_systemColorsTabPage.SuspendLayout();
             this.m_visualElementV1TabPage.SuspendLayout();
             this.m_tabCtrl.SuspendLayout();
-            this.m_knownColorsTabPAge.SuspendLayout();
+            this.m_knownColorsTabPage.SuspendLayout();
             this.SuspendLayout();
             // 
             // groupBox1
@@ -296,23 +296,23 @@ namespace WinApp1
             | System.Windows.Forms.AnchorStyles.Left)));
             this.m_tabCtrl.Controls.Add(this.m_visualElementV1TabPage);
             this.m_tabCtrl.Controls.Add(this.m_systemColorsTabPage);
-            this.m_tabCtrl.Controls.Add(this.m_knownColorsTabPAge);
+            this.m_tabCtrl.Controls.Add(this.m_knownColorsTabPage);
             this.m_tabCtrl.Location = new System.Drawing.Point(12, 12);
             this.m_tabCtrl.Name = "m_tabCtrl";
             this.m_tabCtrl.SelectedIndex = 0;
             this.m_tabCtrl.Size = new System.Drawing.Size(302, 347);
             this.m_tabCtrl.TabIndex = 1;
             // 
-            // m_knownColorsTabPAge
+            // m_knownColorsTabPage
             // 
-            this.m_knownColorsTabPAge.Controls.Add(this.m_knownColorPicker);
-            this.m_knownColorsTabPAge.Controls.Add(this.m_knownColorList);
-            this.m_knownColorsTabPAge.Location = new System.Drawing.Point(4, 22);
-            this.m_knownColorsTabPAge.Name = "m_knownColorsTabPAge";
-            this.m_knownColorsTabPAge.Size = new System.Drawing.Size(294, 321);
-            this.m_knownColorsTabPAge.TabIndex = 3;
-            this.m_knownColorsTabPAge.Text = "Known Colors";
-            this.m_knownColorsTabPAge.UseVisualStyleBackColor = true;
+            this.m_knownColorsTabPage.Controls.Add(this.m_knownColorPicker);
+            this.m_knownColorsTabPage.Controls.Add(this.m_knownColorList);
+            this.m_knownColorsTabPage.Location = new System.Drawing.Point(4, 22);
+            this.m_knownColorsTabPage.Name = "m_knownColorsTabPage";
+            this.m_knownColorsTabPage.Size = new System.Drawing.Size(294, 321);
+            this.m_knownColorsTabPage.TabIndex = 3;
+            this.m_knownColorsTabPage.Text = "Known Colors";
+            this.m_knownColorsTabPage.UseVisualStyleBackColor = true;
             // 
             // m_knownColorPicker
             // 
@@ -357,7 +357,7 @@ namespace WinApp1
             this.m_systemColorsTabPage.ResumeLayout(false);
             this.m_visualElementV1TabPage.ResumeLayout(false);
             this.m_tabCtrl.ResumeLayout(false);
-            this.m_knownColorsTabPAge.ResumeLayout(false);
+            this.m_knownColorsTabPage.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
